@@ -1,36 +1,35 @@
-using System;
-
 namespace DDMSRestClient
 {
 #pragma warning disable SA1600 // Elements should be documented
-    public class PaymentPlan
+    public class Payer : PaymentPlan
     {
-        // start
-        public decimal FirstAmount { get; set; }
+        public string Title { get; set; }
 
-        // ongoing
-        public decimal LastAmount { get; set; }
+        public string Username { get; set; }
 
-        public decimal RegularAmount { get; set; }
+        public string Password { get; set; }
 
-        public bool GiftAid { get; set; }
+        public string ApiKey { get; set; }
 
-        public DateTime FirstPaymentDate { get; set; }
+        public string Firstname { get; set; }
 
-        public int Ordinal { get; set; }
+        public string Surname { get; set; }
 
-        public int Step { get; set; }
+        public string PayerReference { get; set; }
 
-        // weekly, monthly, yearly etc.
-        public RecurrenceType RecurrenceType { get; set; }
+        public string Address1 { get; set; }
 
-        // until?
-        public RecurrenceEndType RecurrenceEndType { get; set; }
+        public string Postcode { get; set; }
 
-        public DateTime UntilDate { get; set; }
+        public string Email { get; set; }
 
-        // until?
-        public int TotalPayments { get; set; }
+        public string Tel1 { get; set; }
+
+        public string AccountHoldersName { get; set; }
+
+        public string Sortcode { get; set; }
+
+        public string AccountNumber { get; set; }
     }
 #pragma warning restore SA1600 // Elements should be documented
 }

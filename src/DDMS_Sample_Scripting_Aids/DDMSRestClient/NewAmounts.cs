@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace DDMSRestClient
+{
+#pragma warning disable SA1600 // Elements should be documented
+    public class NewAmounts
+    {
+        public string Username { get; set; }
+
+        public string Password { get; set; }
+
+        public string ApiKey { get; set; }
+
+        public string PayerReference { get; set; }
+
+        public List<NewAmountFrom> NewAmountData { get; set; }
+    }
+#pragma warning restore SA1600 // Elements should be documented
+}

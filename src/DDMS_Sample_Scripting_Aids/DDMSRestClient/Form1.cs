@@ -11,7 +11,7 @@ namespace DDMSRestClient
 #pragma warning disable SA1600 // Elements should be documented
     public partial class Form1 : Form
     {
-        private string baseUrl = "https://api.payments-vendor.example/ddmsapi";
+        private string baseUrl = Environment.GetEnvironmentVariable("DDMS_BASE_URL") ?? "https://api.payments-vendor.example/ddmsapi";
         private string username = "apiuser@mail.example";
         private string password = "myPassword";
         private string apiKey = "myApiKey";

@@ -80,10 +80,10 @@ api.MapPost("UpdateRegularAmount", (NewAmount request) => Act(request.Username, 
 
 api.MapPost("UpdateRegularAmounts", (NewAmounts request) => Act(request.Username, request.Password, request.ApiKey, request.PayerReference, payer =>
 {
-    var wrong = request.NewAmountData.Where(amount => Date(amount.DateFrom) == null).Select(amount => $"DateFrom {amount.DateFrom} is not a date d/M/yyyy");
-    if (wrong.Any())
+    var wrong = request.NewAmountData.Where(amount => Date(amount.DateFrom) == null).Select(amount => $"DateFrom {amount.DateFrom} is not a date d/M/yyyy").ToArray();
+    if (wrong.Length > 0)
     {
-        return Refuse(wrong.ToArray());
+        return Refuse(wrong);
     }
 
     var latest = request.NewAmountData.OrderBy(amount => Date(amount.DateFrom)).Last();

@@ -11,6 +11,5 @@ namespace DDMSRestClient
 
         public List<string> ValidationMessages { get; set; }
     }
+#pragma warning restore SA1600 // Elements should be documented
 }
-#pragma warning restore SA1600 // Elements should be documented
-#pragma warning restore SA1600 // Elements should be documented
